@@ -469,8 +469,8 @@ namespace GIFmicro {
             resources.ApplyResources(this.dropPanel, "dropPanel");
             this.dropPanel.Name = "dropPanel";
             this.dropPanel.StateCommon.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(59)))), ((int)(((byte)(59)))), ((int)(((byte)(73)))));
-            this.dropPanel.DragDrop += new System.Windows.Forms.DragEventHandler(this.dropPanel_DragDrop);
-            this.dropPanel.DragEnter += new System.Windows.Forms.DragEventHandler(this.dropPanel_DragEnter);
+            this.dropPanel.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnPreviewFilesDropped);
+            this.dropPanel.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnPreviewDragEnter);
             // 
             // emptyLabel
             // 
@@ -694,7 +694,6 @@ namespace GIFmicro {
             resources.ApplyResources(this.gridPanel, "gridPanel");
             this.gridPanel.Name = "gridPanel";
             this.gridPanel.Click += new System.EventHandler(this.gridPanel_Click);
-            this.gridPanel.MouseHover += new System.EventHandler(this.gridPanel_MouseHover);
             this.gridPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnDragWindowMouseDown);
             // 
             // resetButton

@@ -39,7 +39,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -121,7 +123,7 @@ namespace GIFmicro
         object syncLock = new object();
 
 
-        private ColorMethod colorMethod;
+        private Config.ColorMethod colorMethod;
 
         private int frameLimit = ResourceTable.GetInt(10);
 
@@ -218,6 +220,8 @@ namespace GIFmicro
         public GIFmicroForm()
         {
             InitializeComponent();
+            framesTable.RowChanged += new DataRowChangeEventHandler(OnFrameRowChanged);
+            framesTable.TableCleared += (sender, e) => TotalFramesCountingModify();
 
             VXNLog.SilentMode = ResourceTable.GetInt(5) != 0;
             // Layout is suspended while styles, sizes and locations change, and resumed once after
@@ -377,6 +381,7 @@ namespace GIFmicro
             LoadConfig();
 
             menuPanel = new MenuPanel();
+            slideMenu.Controls.Add(menuPanel);
 
             RestoreWindowBounds(new Rectangle(Config.Instance.WindowsPositionX, Config.Instance.WindowsPositionY, Config.Instance.WindowsSizeWidth, Config.Instance.WindowsSizeHeight));
 
@@ -564,6 +569,445 @@ namespace GIFmicro
             {
                 slideMenu.ShowMenu2();
             }
+        }
+        #endregion
+
+        #region file list
+        private sealed partial class BatchResultCollector
+        {
+            public GIFmicroForm Form;
+
+            internal sealed partial class BatchResultState
+            {
+                public BatchResultCollector Owner;
+
+                /// <summary>
+                /// Rows in framesTable's column order.
+                /// </summary>
+                public List<object[]> Rows = new List<object[]>();
+            }
+        }
+
+        /// <summary>
+        /// A folder gives the GIF files directly inside it. Files already listed and files that are
+        /// not GIFs are skipped. The files are read off the UI thread, and PopulateGrid adds the rows
+        /// on it, even when none is left, so an empty list shows the drop panel again.
+        /// </summary>
+        private void DragDropProcess(string[] paths)
+        {
+            List<string> newFiles = new List<string>();
+            foreach (string path in paths)
+            {
+                string[] files = Directory.Exists(path) ? Directory.GetFiles(path) : new string[] { path };
+                foreach (string file in files)
+                {
+                    if (string.Equals(Path.GetExtension(file), ".gif", StringComparison.OrdinalIgnoreCase) && !fileNames.Contains(file))
+                    {
+                        fileNames.Add(file);
+                        newFiles.Add(file);
+                    }
+                }
+            }
+
+            dropPanel.Visible = false;
+            progressPie.IsLoadingAnimation = true;
+
+            BatchResultCollector collector = new BatchResultCollector();
+            collector.Form = this;
+            BatchResultCollector.BatchResultState state = new BatchResultCollector.BatchResultState();
+            state.Owner = collector;
+            Task.Run(() =>
+            {
+                foreach (string file in newFiles)
+                {
+                    state.Rows.Add(ReadFileRow(file));
+                }
+                VXNAsync.Invoker(this, new Action(state.PopulateGrid));
+            });
+        }
+
+        /// <summary>
+        /// The file is read into memory, so it is not kept locked. A file that is no readable image
+        /// is listed without thumbnail and dimensions, with the reason as its result.
+        /// </summary>
+        private object[] ReadFileRow(string file)
+        {
+            long size = new FileInfo(file).Length;
+            try
+            {
+                using (MemoryStream stream = new MemoryStream(File.ReadAllBytes(file)))
+                using (Image image = Image.FromStream(stream))
+                {
+                    Bitmap thumbnail = new Bitmap(image, thumbnailWidth, Math.Max(1, image.Height * thumbnailWidth / image.Width));
+                    return new object[] { true, thumbnail, Path.GetFileName(file), Path.GetDirectoryName(file), size, null, null, image.Width + " x " + image.Height, null };
+                }
+            }
+            catch (Exception ex)
+            {
+                return new object[] { true, null, Path.GetFileName(file), Path.GetDirectoryName(file), size, null, null, null, ex.Message };
+            }
+        }
+
+        /// <summary>
+        /// The row count and the total size of the listed files, in the status strip.
+        /// </summary>
+        private void TotalFramesCountingModify()
+        {
+            VXNAsync.Invoker(this, () =>
+            {
+                long totalSize = 0;
+                foreach (DataRow row in framesTable.Rows)
+                {
+                    totalSize += (long)row["binddither"];
+                }
+                countStatusLabel.Text = framesTable.Rows.Count.ToString("N0");
+                frameStatusLabel.Text = totalSize.ToString("N0");
+            });
+        }
+
+        private void SetStatusText(string text)
+        {
+            VXNAsync.Invoker(this, () => sizeStatusLabel.Text = text);
+        }
+
+        private void SetDropHintText(string text)
+        {
+            VXNAsync.Invoker(this, () => emptyLabel.Values.Text = text);
+        }
+
+        private void B_opendir_Click(object sender, EventArgs e)
+        {
+            openFileDialog.Title = openFileTitle;
+            if (openFileDialog.ShowDialog(this) == DialogResult.OK)
+            {
+                DragDropProcess(openFileDialog.FileNames);
+            }
+        }
+        #endregion
+
+        #region gifsicle
+        /// <summary>
+        /// Runs gifsicle on every checked row on worker threads, with the settings as they are now.
+        /// With SaveTo Choose the folder is asked for first; a cancelled dialog starts nothing.
+        /// </summary>
+        private void AdjustmentFrameChangeProcess()
+        {
+            Config config = Config.Instance;
+            saveTarget = config.SaveTo;
+            renameMode = config.RenameModel;
+            colorMethod = config.CColorMethod;
+
+            // Null means beside each source file.
+            string targetFolder = null;
+            if (saveTarget == Config.SaveToType.Desktop)
+            {
+                targetFolder = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+            }
+            else if (saveTarget == Config.SaveToType.Choose)
+            {
+                using (FolderBrowserDialog dialog = new FolderBrowserDialog())
+                {
+                    dialog.Description = saveFileTitle;
+                    dialog.SelectedPath = lastFolder;
+                    if (dialog.ShowDialog(this) != DialogResult.OK)
+                    {
+                        return;
+                    }
+                    lastFolder = dialog.SelectedPath;
+                    targetFolder = lastFolder;
+                }
+            }
+
+            List<FileJob> jobs = new List<FileJob>();
+            foreach (DataRow row in framesTable.Rows)
+            {
+                if ((bool)row["bindselect"])
+                {
+                    FileJob job = new FileJob();
+                    job.Name = (string)row["bindname"];
+                    job.Path = Path.Combine((string)row["bindh"], job.Name);
+                    job.Size = (int)(long)row["binddither"];
+                    jobs.Add(job);
+                }
+            }
+
+            string arguments = GifsicleArguments(config);
+            lock (progressLock)
+            {
+                processedCount = 0;
+                totalCount = jobs.Count;
+            }
+            isProcessing = true;
+            toggleButton.ToggleSecondaryImage = true;
+            progressPie.Visible = true;
+            progressPie.Maximum = jobs.Count;
+            progressPie.CurrentValue = 0;
+            SetTaskProgressState(TaskbarProgressBarState.Normal);
+            SetTaskProgressValue(0, jobs.Count);
+            SetStatusText(processingText);
+
+            frameProcessor = new VXNParallelProcessor<FileJob>(jobs, job => CompressFile(job, arguments, targetFolder, config), OnCompressionCompleted);
+            frameProcessor.Start();
+        }
+
+        private string GifsicleArguments(Config config)
+        {
+            string[] colorMethodNames = { "diversity", "blend-diversity", "median-cut" };
+            string arguments = "-O" + config.CompressionFactor + " --colors " + config.ColorMaps + " --color-method " + colorMethodNames[(int)colorMethod];
+            arguments += config.Interlaced ? " -i" : " --no-interlace";
+            if (config.EnableLossyModeForGIF)
+            {
+                arguments += " --lossy";
+            }
+            if (config.Resize)
+            {
+                arguments += " --resize-fit " + config.ResizeWidth + "x" + config.ResizeHeight;
+            }
+            return arguments;
+        }
+
+        private string TargetFileName(string name, Config config)
+        {
+            if (!config.Rename)
+            {
+                return name;
+            }
+            if (renameMode == Config.RenameModelType.Prefix)
+            {
+                return config.RenameText + name;
+            }
+            return Path.GetFileNameWithoutExtension(name) + config.RenameText + Path.GetExtension(name);
+        }
+
+        /// <summary>
+        /// Runs on a worker thread. gifsicle writes a temporary file beside the target, which is then
+        /// renamed to it, so the target is complete or absent.
+        /// </summary>
+        private void CompressFile(FileJob job, string arguments, string targetFolder, Config config)
+        {
+            if (!isProcessing)
+            {
+                return;
+            }
+            string folder = targetFolder ?? Path.GetDirectoryName(job.Path);
+            string target = Path.Combine(folder, TargetFileName(job.Name, config));
+            object newSize = DBNull.Value;
+            object saved = DBNull.Value;
+            string result;
+            try
+            {
+                if (File.Exists(target) && !config.OverwriteFiles)
+                {
+                    result = "Not written: " + target + " exists";
+                }
+                else
+                {
+                    Directory.CreateDirectory(folder);
+                    string temporary = Path.Combine(folder, Path.GetRandomFileName());
+                    ProcessStartInfo startInfo = new ProcessStartInfo("gifsicle", arguments + " -o \"" + temporary + "\" \"" + job.Path + "\"");
+                    startInfo.UseShellExecute = false;
+                    startInfo.CreateNoWindow = true;
+                    startInfo.RedirectStandardError = true;
+                    using (Process process = Process.Start(startInfo))
+                    {
+                        result = process.StandardError.ReadToEnd().Trim();
+                        process.WaitForExit();
+                        if (process.ExitCode != 0)
+                        {
+                            File.Delete(temporary);
+                        }
+                        else
+                        {
+                            if (config.Backup && Path.GetFullPath(target) == Path.GetFullPath(job.Path))
+                            {
+                                File.Copy(job.Path, job.Path + ".bak", true);
+                            }
+                            File.Delete(target);
+                            File.Move(temporary, target);
+                            long length = new FileInfo(target).Length;
+                            newSize = length;
+                            saved = job.Size - length;
+                            result = target;
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                result = ex.Message;
+            }
+
+            int done;
+            lock (progressLock)
+            {
+                done = ++processedCount;
+            }
+            SetTaskProgressValue(done, totalCount);
+            VXNAsync.Invoker(this, () =>
+            {
+                progressPie.CurrentValue = done;
+                foreach (DataRow row in framesTable.Rows)
+                {
+                    if (Path.Combine((string)row["bindh"], (string)row["bindname"]) == job.Path)
+                    {
+                        row["bindint"] = newSize;
+                        row["bindw"] = saved;
+                        row["bindheight"] = result;
+                    }
+                }
+            });
+        }
+
+        /// <summary>
+        /// Runs once on a worker thread, when every file is done or, after a cancel, when the files
+        /// already started are done.
+        /// </summary>
+        private void OnCompressionCompleted()
+        {
+            VXNAsync.Invoker(this, () =>
+            {
+                SetStatusText(isProcessing ? completeText : cancelText);
+                isProcessing = false;
+                toggleButton.ToggleSecondaryImage = false;
+                progressPie.CurrentValue = 0;
+                SetTaskProgressState(TaskbarProgressBarState.NoProgress);
+            });
+        }
+        #endregion
+
+        #region preview
+        /// <summary>
+        /// The preview panel slides in over the list on a worker thread, since the animator sleeps
+        /// between its steps; then the loader shows the file. The header row opens nothing.
+        /// </summary>
+        private void logdgv_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            DataRowView row = (DataRowView)framesGrid.Rows[e.RowIndex].DataBoundItem;
+            currentFilePath = Path.Combine((string)row["bindh"], (string)row["bindname"]);
+
+            ImagePreviewLoader loader = new ImagePreviewLoader();
+            loader.FilePath = currentFilePath;
+            loader.Owner = this;
+            CallbackContext context = new CallbackContext();
+            context.Owner = this;
+            context.Callback = new Action(loader.LoadPreview);
+            ShiftAnimator animator = new ShiftAnimator();
+            animator.Context = context;
+            animator.StartX = controlsPanel.Width;
+
+            controlsPanel.Location = new Point(-controlsPanel.Width, 0);
+            controlsPanel.Visible = true;
+            controlsPanel.BringToFront();
+            Task.Run(new Action(animator.RunShift));
+        }
+
+        /// <summary>
+        /// Slides the preview panel out to the left, which hides it at the end.
+        /// </summary>
+        private void B_left_Click(object sender, EventArgs e)
+        {
+            CallbackContext context = new CallbackContext();
+            context.Owner = this;
+            PanelSlideAnimator animator = new PanelSlideAnimator();
+            animator.Context = context;
+            animator.TargetX = controlsPanel.Width;
+            Task.Run(new Action(animator.RunSlide));
+        }
+
+        /// <summary>
+        /// Zoom up: the image at its full size.
+        /// </summary>
+        private void rotateButton_Click(object sender, EventArgs e)
+        {
+            imageViewer.SizeMode = PictureBoxSizeMode.CenterImage;
+        }
+
+        /// <summary>
+        /// Zoom down: back to the viewer's default fit.
+        /// </summary>
+        private void zoomButton_Click(object sender, EventArgs e)
+        {
+            imageViewer.SizeMode = imageViewer.DefaultSizeMode;
+        }
+
+        /// <summary>
+        /// A hidden panel is not laid out with its anchors, so it is kept the size of the area it
+        /// covers here, ready to slide in whole.
+        /// </summary>
+        private void GIFmicroForm_Resize(object sender, EventArgs e)
+        {
+            if (!controlsPanel.Visible)
+            {
+                controlsPanel.Size = toolPanel.Size;
+            }
+        }
+        #endregion
+
+        #region window and settings
+        /// <summary>
+        /// The toolbar controls that the constructor hid while it laid out are shown now.
+        /// </summary>
+        private void GIFmicroForm_Shown(object sender, EventArgs e)
+        {
+            toggleButton.Visible = true;
+            playButton.Visible = true;
+            overlayPanel.Visible = true;
+            fileLabel.Visible = true;
+            resetButton.Visible = true;
+
+            SetDropHintText(dropHintText);
+            SetStatusText(Message.ga());
+        }
+
+        /// <summary>
+        /// The window's position and size are stored with the settings.
+        /// </summary>
+        private void GIFmicroForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Config.Instance.WindowsPositionX = Location.X;
+            Config.Instance.WindowsPositionY = Location.Y;
+            Config.Instance.WindowsSizeWidth = Size.Width;
+            Config.Instance.WindowsSizeHeight = Size.Height;
+            VXNConfigManagerLegacy.SaveBIN(Config.Instance);
+        }
+
+        /// <summary>
+        /// Every setting back to the Config constructor's defaults.
+        /// </summary>
+        private void resetButton_Click(object sender, EventArgs e)
+        {
+            Config.Instance = new Config();
+            menuPanel.SelectedObject = Config.Instance;
+        }
+
+        // A click on the list, the toolbar or the preview's bar hides an open settings menu.
+        private void logdgv_Click_1(object sender, EventArgs e)
+        {
+            if (slideMenu.IsMenuShown) slideMenu.HideMenu2();
+        }
+
+        private void gridPanel_Click(object sender, EventArgs e)
+        {
+            if (slideMenu.IsMenuShown) slideMenu.HideMenu2();
+        }
+
+        private void glabel4_Click(object sender, EventArgs e)
+        {
+            if (slideMenu.IsMenuShown) slideMenu.HideMenu2();
+        }
+
+        private void fileLabel_MouseMove(object sender, MouseEventArgs e)
+        {
+            OnDragWindowMouseDown(sender, e);
+        }
+
+        private void B_delete_MouseMove(object sender, MouseEventArgs e)
+        {
+            OnDragWindowMouseDown(sender, e);
         }
         #endregion
 
