@@ -628,7 +628,7 @@ namespace GIFmicro
 
         /// <summary>
         /// The file is read into memory, so it is not kept locked. A file that is no readable image
-        /// is listed without thumbnail and dimensions, with the reason as its result.
+        /// is listed with the empty thumbnail and no dimensions, with the reason as its result.
         /// </summary>
         private object[] ReadFileRow(string file)
         {
@@ -644,7 +644,7 @@ namespace GIFmicro
             }
             catch (Exception ex)
             {
-                return new object[] { true, null, Path.GetFileName(file), Path.GetDirectoryName(file), size, null, null, null, ex.Message };
+                return new object[] { true, Resources._null, Path.GetFileName(file), Path.GetDirectoryName(file), size, null, null, null, ex.Message };
             }
         }
 
@@ -897,9 +897,9 @@ namespace GIFmicro
             context.Callback = new Action(loader.LoadPreview);
             ShiftAnimator animator = new ShiftAnimator();
             animator.Context = context;
-            animator.StartX = controlsPanel.Width;
+            animator.StartX = toolPanel.Width;
 
-            controlsPanel.Location = new Point(-controlsPanel.Width, 0);
+            controlsPanel.Bounds = new Rectangle(-toolPanel.Width, 0, toolPanel.Width, toolPanel.Height);
             controlsPanel.Visible = true;
             controlsPanel.BringToFront();
             Task.Run(new Action(animator.RunShift));

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -14,28 +15,40 @@ using Xunit;
 namespace GIFmicro.Tests
 {
     /// <summary>
-    /// The program started as a user starts it, through Launcher.Main on its own UI thread, with its
-    /// settings in a folder of the test's own. Form members are reached on the UI thread.
+    /// The program started as a user starts it, through Launcher.Main, with its settings in a folder
+    /// of the test's own. Form members are reached on the UI thread. Every start runs on one UI
+    /// thread, as in the program: Mono's Windows Forms hands async continuations to the first.
     /// </summary>
     internal sealed class RunningApp : IDisposable
     {
         public static readonly string SettingsHome = Path.Combine(Path.GetTempPath(), "gifmicro-tests-" + Guid.NewGuid().ToString("N"));
         public static string SettingsFile => Path.Combine(SettingsHome, "GIFmicro", "Config.bin");
 
+        private static readonly BlockingCollection<bool> starts = new BlockingCollection<bool>();
+        private static readonly SemaphoreSlim closed = new SemaphoreSlim(0);
+
         static RunningApp()
         {
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", SettingsHome);
+            Thread thread = new Thread(() =>
+            {
+                foreach (bool start in starts.GetConsumingEnumerable())
+                {
+                    Launcher.Main();
+                    closed.Release();
+                }
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
         }
 
-        private readonly Thread thread;
         public readonly GIFmicroForm Form;
 
         public RunningApp()
         {
             Launcher.MainForm = null;
-            thread = new Thread(Launcher.Main);
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
+            starts.Add(true);
             WaitFor(() => Launcher.MainForm != null && Launcher.MainForm.IsHandleCreated);
             Form = Launcher.MainForm;
             WaitUntil(() => Form.Visible);
@@ -90,7 +103,7 @@ namespace GIFmicro.Tests
         public void Dispose()
         {
             Run(() => Form.Close());
-            thread.Join();
+            closed.Wait();
         }
 
         /// <summary>

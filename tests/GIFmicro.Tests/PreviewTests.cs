@@ -1,0 +1,47 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GIFmicro.Tests
+{
+    public class PreviewTests
+    {
+        [Fact]
+        public void DoubleClickedRowSlidesInItsImageAndBackHidesIt()
+        {
+            RunningApp.ClearSettings();
+            string folder = RunningApp.NewFolder();
+            string a = RunningApp.MakeGif(folder, "a.gif", 30, 20);
+            using (RunningApp app = new RunningApp())
+            {
+                DataObject data = new DataObject();
+                data.SetData(DataFormats.FileDrop, new[] { a });
+                app.Handle("OnFilesDropped", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.Move));
+                app.WaitUntil(() => app.Get<DataGridView>("framesGrid").RowCount == 1);
+                Control panel = app.Get<Control>("controlsPanel");
+                PictureBox viewer = app.Get<PictureBox>("imageViewer");
+
+                app.Handle("logdgv_CellContentDoubleClick", null, new DataGridViewCellEventArgs(2, -1));
+                Assert.False(app.Run(() => panel.Visible));
+
+                app.Handle("logdgv_CellContentDoubleClick", null, new DataGridViewCellEventArgs(2, 0));
+                app.WaitUntil(() => viewer.Image != null);
+                Assert.True(app.Run(() => panel.Visible && panel.Parent.Controls.GetChildIndex(panel) == 0));
+                Assert.Equal(new Size(30, 20), app.Run(() => viewer.Image.Size));
+                Assert.Equal("a.gif", app.Run(() => app.Get<Control>("hintLabel").Text));
+                Assert.Equal(app.Run(() => panel.Parent.ClientSize), app.Run(() => panel.Size));
+
+                app.Handle("rotateButton_Click", null, EventArgs.Empty);
+                Assert.Equal(PictureBoxSizeMode.CenterImage, app.Run(() => viewer.SizeMode));
+                app.Handle("zoomButton_Click", null, EventArgs.Empty);
+                Assert.Equal(PictureBoxSizeMode.Zoom, app.Run(() => viewer.SizeMode));
+
+                app.Handle("B_left_Click", null, EventArgs.Empty);
+                app.WaitUntil(() => !panel.Visible);
+                app.Run(() => app.Form.Size = new Size(420, 640));
+                Assert.Equal(app.Run(() => panel.Parent.ClientSize), app.Run(() => panel.Size));
+            }
+        }
+    }
+}
