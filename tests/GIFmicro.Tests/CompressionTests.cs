@@ -20,9 +20,7 @@ namespace GIFmicro.Tests
         {
             RunningApp.ClearSettings();
             RunningApp app = new RunningApp();
-            DataObject data = new DataObject();
-            data.SetData(DataFormats.FileDrop, files);
-            app.Handle("OnFilesDropped", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.Move));
+            app.Drop(files);
             app.WaitUntil(() => app.Get<DataGridView>("framesGrid").RowCount == files.Length);
             app.Run(() =>
             {

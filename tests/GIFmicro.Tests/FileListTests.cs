@@ -10,13 +10,6 @@ namespace GIFmicro.Tests
 {
     public class FileListTests
     {
-        private static void Drop(RunningApp app, params string[] paths)
-        {
-            DataObject data = new DataObject();
-            data.SetData(DataFormats.FileDrop, paths);
-            app.Handle("OnFilesDropped", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.Move));
-        }
-
         private static string[] GridNames(RunningApp app)
         {
             return app.Run(() => app.Get<DataGridView>("framesGrid").Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[2].Value).ToArray());
@@ -34,7 +27,7 @@ namespace GIFmicro.Tests
             string b = RunningApp.MakeGif(Path.Combine(folder, "sub"), "b.gif");
             using (RunningApp app = new RunningApp())
             {
-                Drop(app, c, a, text, Path.Combine(folder, "sub"));
+                app.Drop(c, a, text, Path.Combine(folder, "sub"));
                 app.WaitUntil(() => app.Get<DataGridView>("framesGrid").RowCount == 3);
 
                 Assert.Equal(new[] { "a.GIF", "b.gif", "c.gif" }, GridNames(app));
@@ -52,7 +45,7 @@ namespace GIFmicro.Tests
                 Assert.Equal(0, app.Run(() => table.Rows.Count));
                 Assert.Equal("0", app.Run(() => app.Get<ToolStripStatusLabel>("countStatusLabel").Text));
 
-                Drop(app, a);
+                app.Drop(a);
                 app.WaitUntil(() => app.Get<DataGridView>("framesGrid").RowCount == 1);
             }
         }
@@ -67,11 +60,11 @@ namespace GIFmicro.Tests
             File.WriteAllText(text, "not a gif");
             using (RunningApp app = new RunningApp())
             {
-                Drop(app, text);
+                app.Drop(text);
                 app.WaitUntil(() => app.Get<Control>("dropPanel").Visible && !app.Get<VXNFramework.Controls.FormBasis.Graph.VXBPieGraph>("progressPie").IsLoadingAnimation);
-                Drop(app, a);
+                app.Drop(a);
                 app.WaitUntil(() => app.Get<DataGridView>("framesGrid").RowCount == 1);
-                Drop(app, a, folder);
+                app.Drop(a, folder);
                 app.WaitUntil(() => !app.Get<VXNFramework.Controls.FormBasis.Graph.VXBPieGraph>("progressPie").IsLoadingAnimation);
                 Assert.Equal(new[] { "a.gif" }, GridNames(app));
             }

@@ -15,9 +15,7 @@ namespace GIFmicro.Tests
             string a = RunningApp.MakeGif(folder, "a.gif", 30, 20);
             using (RunningApp app = new RunningApp())
             {
-                DataObject data = new DataObject();
-                data.SetData(DataFormats.FileDrop, new[] { a });
-                app.Handle("OnFilesDropped", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.Move));
+                app.Drop(a);
                 app.WaitUntil(() => app.Get<DataGridView>("framesGrid").RowCount == 1);
                 Control panel = app.Get<Control>("controlsPanel");
                 PictureBox viewer = app.Get<PictureBox>("imageViewer");

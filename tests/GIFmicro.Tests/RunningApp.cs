@@ -85,6 +85,16 @@ namespace GIFmicro.Tests
             Run(() => typeof(GIFmicroForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, arguments));
         }
 
+        /// <summary>
+        /// Drops the paths on the list through the grid's own drop handler.
+        /// </summary>
+        public void Drop(params string[] paths)
+        {
+            DataObject data = new DataObject();
+            data.SetData(DataFormats.FileDrop, paths);
+            Handle("OnFilesDropped", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.Move));
+        }
+
         public void WaitUntil(Func<bool> condition)
         {
             WaitFor(() => Run(condition));
