@@ -91,7 +91,10 @@ namespace VXNFramework.Controls.FormBasis.Button
             }
             if (!Enabled && EnableAutoGrayScale)
             {
-                ControlPaint.DrawImageDisabled(e.Graphics, new Bitmap(image, ClientSize), 0, 0, BackColor);
+                using (Bitmap scaled = new Bitmap(image, ClientSize))
+                {
+                    ControlPaint.DrawImageDisabled(e.Graphics, scaled, 0, 0, BackColor);
+                }
             }
             else
             {

@@ -147,7 +147,7 @@ namespace GIFmicro.Tests
             {
                 Assert.Contains("gifsicle", (string)app.Run(() => Row(app, "broken.gif")["bindheight"]));
                 Assert.Equal(DBNull.Value, app.Run(() => Row(app, "broken.gif")["bindint"]));
-                Assert.Equal(1, Directory.GetFiles(folder).Length);
+                Assert.Single(Directory.GetFiles(folder));
             }
         }
     }
