@@ -193,9 +193,14 @@ namespace GIFmicro
 
             public void LoadPreviewOnUi()
             {
-                // The old image leaves the viewer before the new file is read. Image.FromFile
-                // keeps the file locked while the image is alive.
+                // The old image leaves the viewer and is disposed before the new file is read.
+                // Image.FromFile keeps the file locked while the image is alive.
+                Image previous = Owner.imageViewer.Image;
                 Owner.imageViewer.Image = null;
+                if (previous != null)
+                {
+                    previous.Dispose();
+                }
                 Owner.imageViewer.Image = Image.FromFile(FilePath);
                 Size size = VXNImageLoader.GetImageSizeReadFromFile(FilePath);
                 // Width and height are passed as format arguments 0 and 1.

@@ -13,10 +13,11 @@ namespace GIFmicro.Tests
             RunningApp.ClearSettings();
             string folder = RunningApp.NewFolder();
             string a = RunningApp.MakeGif(folder, "a.gif", 30, 20);
+            string b = RunningApp.MakeGif(folder, "b.gif", 10, 40);
             using (RunningApp app = new RunningApp())
             {
-                app.Drop(a);
-                app.WaitUntil(() => app.Get<DataGridView>("framesGrid").RowCount == 1);
+                app.Drop(a, b);
+                app.WaitUntil(() => app.Get<DataGridView>("framesGrid").RowCount == 2);
                 Control panel = app.Get<Control>("controlsPanel");
                 PictureBox viewer = app.Get<PictureBox>("imageViewer");
 
@@ -39,6 +40,13 @@ namespace GIFmicro.Tests
                 app.WaitUntil(() => !panel.Visible);
                 app.Run(() => app.Form.Size = new Size(420, 640));
                 Assert.Equal(app.Run(() => panel.Parent.ClientSize), app.Run(() => panel.Size));
+
+                // The next file's preview disposes the image before it.
+                Image first = app.Run(() => viewer.Image);
+                app.Handle("logdgv_CellContentDoubleClick", null, new DataGridViewCellEventArgs(2, 1));
+                app.WaitUntil(() => viewer.Image != first);
+                Assert.Equal(new Size(10, 40), app.Run(() => viewer.Image.Size));
+                Assert.Throws<ArgumentException>(() => first.Width);
             }
         }
     }
