@@ -28,15 +28,15 @@ namespace GIFmicro {
             this.gridContextMenu = new ComponentFactory.Krypton.Toolkit.KryptonContextMenuItems();
             this.saveMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolPanel = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
-            this.controlsPanel = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
+            this.imagePanel = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.imageViewer = new VXNFramework.Controls.FormBasis.Viewer.ImageViewer.VXNImageViewer();
             this.bottomPanel = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
-            this.zoomButton = new VXNImageButton();
-            this.rotateButton = new VXNImageButton();
+            this.zoomDownButton = new VXNImageButton();
+            this.zoomUpButton = new VXNImageButton();
             this.contentPanel = new System.Windows.Forms.Panel();
             this.hintLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
-            this.saveButton = new VXNImageButton();
-            this.openButton = new VXNImageButton();
+            this.addButton = new VXNImageButton();
+            this.backButton = new VXNImageButton();
             this.slideMenu = new VXNFramework.Controls.FormBasis.Panel.VXNSlideMenuPanel();
             this.menuContentPanel = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.dropPanel = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
@@ -82,8 +82,8 @@ namespace GIFmicro {
             this.statusStrip.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.toolPanel)).BeginInit();
             this.toolPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.controlsPanel)).BeginInit();
-            this.controlsPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.imagePanel)).BeginInit();
+            this.imagePanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bottomPanel)).BeginInit();
             this.bottomPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.menuContentPanel)).BeginInit();
@@ -326,18 +326,18 @@ namespace GIFmicro {
             // 
             // toolPanel
             // 
-            this.toolPanel.Controls.Add(this.controlsPanel);
+            this.toolPanel.Controls.Add(this.imagePanel);
             this.toolPanel.Controls.Add(this.slideMenu);
             this.toolPanel.Controls.Add(this.menuContentPanel);
             resources.ApplyResources(this.toolPanel, "frame");
             this.toolPanel.Name = "frame";
             // 
-            // controlsPanel
+            // imagePanel
             // 
-            this.controlsPanel.Controls.Add(this.imageViewer);
-            this.controlsPanel.Controls.Add(this.bottomPanel);
-            resources.ApplyResources(this.controlsPanel, "imagepanel");
-            this.controlsPanel.Name = "imagepanel";
+            this.imagePanel.Controls.Add(this.imageViewer);
+            this.imagePanel.Controls.Add(this.bottomPanel);
+            resources.ApplyResources(this.imagePanel, "imagepanel");
+            this.imagePanel.Name = "imagepanel";
             // 
             // imageViewer
             // 
@@ -355,44 +355,44 @@ namespace GIFmicro {
             // 
             // bottomPanel
             // 
-            this.bottomPanel.Controls.Add(this.zoomButton);
-            this.bottomPanel.Controls.Add(this.rotateButton);
+            this.bottomPanel.Controls.Add(this.zoomDownButton);
+            this.bottomPanel.Controls.Add(this.zoomUpButton);
             this.bottomPanel.Controls.Add(this.contentPanel);
             this.bottomPanel.Controls.Add(this.hintLabel);
-            this.bottomPanel.Controls.Add(this.saveButton);
-            this.bottomPanel.Controls.Add(this.openButton);
+            this.bottomPanel.Controls.Add(this.addButton);
+            this.bottomPanel.Controls.Add(this.backButton);
             resources.ApplyResources(this.bottomPanel, "countpanel");
             this.bottomPanel.Name = "countpanel";
             this.bottomPanel.Click += new System.EventHandler(this.glabel4_Click);
             this.bottomPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.B_delete_MouseMove);
             // 
-            // zoomButton
+            // zoomDownButton
             // 
-            this.zoomButton.BackColor = System.Drawing.Color.Transparent;
-            this.zoomButton.EnableAutoGrayScale = false;
-            resources.ApplyResources(this.zoomButton, "zoomDownButton");
-            this.zoomButton.MouseDownStateImage = global::GIFmicro.Properties.Resources.zoomdown_down;
-            this.zoomButton.MouseDownStateImage2ND = global::GIFmicro.Properties.Resources.zoomdown_alt;
-            this.zoomButton.MouseNormalStateImage = global::GIFmicro.Properties.Resources.zoomdown_normal;
-            this.zoomButton.MouseNormalStateImage2ND = global::GIFmicro.Properties.Resources.zoomdown_alt;
-            this.zoomButton.MouseOverStateImage = global::GIFmicro.Properties.Resources.zoomdown_over;
-            this.zoomButton.MouseOverStateImage2ND = global::GIFmicro.Properties.Resources.zoomdown_alt;
-            this.zoomButton.Name = "zoomDownButton";
-            this.zoomButton.Click += new System.EventHandler(this.zoomButton_Click);
+            this.zoomDownButton.BackColor = System.Drawing.Color.Transparent;
+            this.zoomDownButton.EnableAutoGrayScale = false;
+            resources.ApplyResources(this.zoomDownButton, "zoomDownButton");
+            this.zoomDownButton.MouseDownStateImage = global::GIFmicro.Properties.Resources.zoomdown_down;
+            this.zoomDownButton.MouseDownStateImage2ND = global::GIFmicro.Properties.Resources.zoomdown_alt;
+            this.zoomDownButton.MouseNormalStateImage = global::GIFmicro.Properties.Resources.zoomdown_normal;
+            this.zoomDownButton.MouseNormalStateImage2ND = global::GIFmicro.Properties.Resources.zoomdown_alt;
+            this.zoomDownButton.MouseOverStateImage = global::GIFmicro.Properties.Resources.zoomdown_over;
+            this.zoomDownButton.MouseOverStateImage2ND = global::GIFmicro.Properties.Resources.zoomdown_alt;
+            this.zoomDownButton.Name = "zoomDownButton";
+            this.zoomDownButton.Click += new System.EventHandler(this.zoomDownButton_Click);
             // 
-            // rotateButton
+            // zoomUpButton
             // 
-            this.rotateButton.BackColor = System.Drawing.Color.Transparent;
-            this.rotateButton.EnableAutoGrayScale = false;
-            resources.ApplyResources(this.rotateButton, "zoomUpButton");
-            this.rotateButton.MouseDownStateImage = global::GIFmicro.Properties.Resources.zoomup_down;
-            this.rotateButton.MouseDownStateImage2ND = global::GIFmicro.Properties.Resources.zoomup_alt;
-            this.rotateButton.MouseNormalStateImage = global::GIFmicro.Properties.Resources.zoomup_normal;
-            this.rotateButton.MouseNormalStateImage2ND = global::GIFmicro.Properties.Resources.zoomup_alt;
-            this.rotateButton.MouseOverStateImage = global::GIFmicro.Properties.Resources.zoomup_over;
-            this.rotateButton.MouseOverStateImage2ND = global::GIFmicro.Properties.Resources.zoomup_alt;
-            this.rotateButton.Name = "zoomUpButton";
-            this.rotateButton.Click += new System.EventHandler(this.rotateButton_Click);
+            this.zoomUpButton.BackColor = System.Drawing.Color.Transparent;
+            this.zoomUpButton.EnableAutoGrayScale = false;
+            resources.ApplyResources(this.zoomUpButton, "zoomUpButton");
+            this.zoomUpButton.MouseDownStateImage = global::GIFmicro.Properties.Resources.zoomup_down;
+            this.zoomUpButton.MouseDownStateImage2ND = global::GIFmicro.Properties.Resources.zoomup_alt;
+            this.zoomUpButton.MouseNormalStateImage = global::GIFmicro.Properties.Resources.zoomup_normal;
+            this.zoomUpButton.MouseNormalStateImage2ND = global::GIFmicro.Properties.Resources.zoomup_alt;
+            this.zoomUpButton.MouseOverStateImage = global::GIFmicro.Properties.Resources.zoomup_over;
+            this.zoomUpButton.MouseOverStateImage2ND = global::GIFmicro.Properties.Resources.zoomup_alt;
+            this.zoomUpButton.Name = "zoomUpButton";
+            this.zoomUpButton.Click += new System.EventHandler(this.zoomUpButton_Click);
             // 
             // contentPanel
             // 
@@ -408,33 +408,33 @@ namespace GIFmicro {
             this.hintLabel.StateCommon.ShortText.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.hintLabel.Values.Text = resources.GetString("outputLabel.Values.Text");
             // 
-            // saveButton
+            // addButton
             // 
-            resources.ApplyResources(this.saveButton, "addButton");
-            this.saveButton.BackColor = System.Drawing.Color.Transparent;
-            this.saveButton.EnableAutoGrayScale = false;
-            this.saveButton.MouseDownStateImage = global::GIFmicro.Properties.Resources.add_down;
-            this.saveButton.MouseDownStateImage2ND = global::GIFmicro.Properties.Resources.add_down;
-            this.saveButton.MouseNormalStateImage = global::GIFmicro.Properties.Resources.add_normal;
-            this.saveButton.MouseNormalStateImage2ND = global::GIFmicro.Properties.Resources.add_normal_alt;
-            this.saveButton.MouseOverStateImage = global::GIFmicro.Properties.Resources.add_over;
-            this.saveButton.MouseOverStateImage2ND = global::GIFmicro.Properties.Resources.add_over;
-            this.saveButton.Name = "addButton";
-            this.saveButton.Click += new System.EventHandler(this.B_opendir_Click);
+            resources.ApplyResources(this.addButton, "addButton");
+            this.addButton.BackColor = System.Drawing.Color.Transparent;
+            this.addButton.EnableAutoGrayScale = false;
+            this.addButton.MouseDownStateImage = global::GIFmicro.Properties.Resources.add_down;
+            this.addButton.MouseDownStateImage2ND = global::GIFmicro.Properties.Resources.add_down;
+            this.addButton.MouseNormalStateImage = global::GIFmicro.Properties.Resources.add_normal;
+            this.addButton.MouseNormalStateImage2ND = global::GIFmicro.Properties.Resources.add_normal_alt;
+            this.addButton.MouseOverStateImage = global::GIFmicro.Properties.Resources.add_over;
+            this.addButton.MouseOverStateImage2ND = global::GIFmicro.Properties.Resources.add_over;
+            this.addButton.Name = "addButton";
+            this.addButton.Click += new System.EventHandler(this.addButton_Click);
             // 
-            // openButton
+            // backButton
             // 
-            this.openButton.BackColor = System.Drawing.Color.Transparent;
-            this.openButton.EnableAutoGrayScale = false;
-            resources.ApplyResources(this.openButton, "B_left");
-            this.openButton.MouseDownStateImage = global::GIFmicro.Properties.Resources.left_down;
-            this.openButton.MouseDownStateImage2ND = ((System.Drawing.Image)(resources.GetObject("B_left.MouseDownStateImage2ND")));
-            this.openButton.MouseNormalStateImage = global::GIFmicro.Properties.Resources.left_normal;
-            this.openButton.MouseNormalStateImage2ND = ((System.Drawing.Image)(resources.GetObject("B_left.MouseNormalStateImage2ND")));
-            this.openButton.MouseOverStateImage = global::GIFmicro.Properties.Resources.left_over;
-            this.openButton.MouseOverStateImage2ND = ((System.Drawing.Image)(resources.GetObject("B_left.MouseOverStateImage2ND")));
-            this.openButton.Name = "B_left";
-            this.openButton.Click += new System.EventHandler(this.B_left_Click);
+            this.backButton.BackColor = System.Drawing.Color.Transparent;
+            this.backButton.EnableAutoGrayScale = false;
+            resources.ApplyResources(this.backButton, "B_left");
+            this.backButton.MouseDownStateImage = global::GIFmicro.Properties.Resources.left_down;
+            this.backButton.MouseDownStateImage2ND = ((System.Drawing.Image)(resources.GetObject("B_left.MouseDownStateImage2ND")));
+            this.backButton.MouseNormalStateImage = global::GIFmicro.Properties.Resources.left_normal;
+            this.backButton.MouseNormalStateImage2ND = ((System.Drawing.Image)(resources.GetObject("B_left.MouseNormalStateImage2ND")));
+            this.backButton.MouseOverStateImage = global::GIFmicro.Properties.Resources.left_over;
+            this.backButton.MouseOverStateImage2ND = ((System.Drawing.Image)(resources.GetObject("B_left.MouseOverStateImage2ND")));
+            this.backButton.Name = "B_left";
+            this.backButton.Click += new System.EventHandler(this.backButton_Click);
             // 
             // slideMenu
             // 
@@ -890,8 +890,8 @@ namespace GIFmicro {
             this.statusStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.toolPanel)).EndInit();
             this.toolPanel.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.controlsPanel)).EndInit();
-            this.controlsPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.imagePanel)).EndInit();
+            this.imagePanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.bottomPanel)).EndInit();
             this.bottomPanel.ResumeLayout(false);
             this.bottomPanel.PerformLayout();

@@ -111,7 +111,7 @@ namespace GIFmicro
 
             private void ShowPanel()
             {
-                Context.Owner.controlsPanel.Visible = false;
+                Context.Owner.imagePanel.Visible = false;
             }
 
             internal sealed class SlideState
@@ -122,7 +122,7 @@ namespace GIFmicro
 
                 public void MoveLocation()
                 {
-                    Context.Owner.controlsPanel.Location = new Point(-Position, 0);
+                    Context.Owner.imagePanel.Location = new Point(-Position, 0);
                 }
             }
         }
@@ -165,7 +165,7 @@ namespace GIFmicro
 
             private void ApplyAnchor()
             {
-                Context.Owner.controlsPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+                Context.Owner.imagePanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             }
 
             internal sealed class ShiftState
@@ -176,7 +176,7 @@ namespace GIFmicro
 
                 public void MoveLocation()
                 {
-                    Context.Owner.controlsPanel.Location = new Point(-Parent.StartX + Position, 0);
+                    Context.Owner.imagePanel.Location = new Point(-Parent.StartX + Position, 0);
                 }
             }
         }

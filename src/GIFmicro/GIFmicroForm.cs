@@ -184,11 +184,11 @@ namespace GIFmicro
         private System.Windows.Forms.Panel overlayPanel;
         private KryptonLabel fileLabel;
         private ToolTip toolTip;
-        private KryptonPanel controlsPanel;
+        private KryptonPanel imagePanel;
         private VXNImageViewer imageViewer;
         private KryptonPanel bottomPanel;
-        private VXNImageButton openButton;
-        private VXNImageButton saveButton;
+        private VXNImageButton backButton;
+        private VXNImageButton addButton;
         private System.Windows.Forms.Panel contentPanel;
         private KryptonLabel hintLabel;
         private DataColumn indexColumn;
@@ -199,8 +199,8 @@ namespace GIFmicro
         private DataGridViewImageColumn deleteIconColumn;
         private DataGridViewImageColumn rotateIconColumn;
         private DataGridViewImageColumn removeIconColumn;
-        private VXNImageButton rotateButton;
-        private VXNImageButton zoomButton;
+        private VXNImageButton zoomUpButton;
+        private VXNImageButton zoomDownButton;
         private VXNImageButton resetButton;
         private DataGridViewImageColumn actionColumn;
         private OpenFileDialog openFileDialog;
@@ -252,7 +252,7 @@ namespace GIFmicro
             progressPie.Size = new Size(ResourceTable.GetInt(27), ResourceTable.GetInt(27));
             progressPie.Location = new Point(ResourceTable.GetInt(28), ResourceTable.GetInt(2));
             toggleButton.Location = new Point(ResourceTable.GetInt(29), ResourceTable.GetInt(30));
-            controlsPanel.Visible = ResourceTable.GetInt(2) != 0;
+            imagePanel.Visible = ResourceTable.GetInt(2) != 0;
 
             slideMenu.SetMainPanel(menuContentPanel);
             // The stored value must be a valid DockStyle member.
@@ -675,7 +675,7 @@ namespace GIFmicro
             VXNAsync.Invoker(this, () => emptyLabel.Values.Text = text);
         }
 
-        private void B_opendir_Click(object sender, EventArgs e)
+        private void addButton_Click(object sender, EventArgs e)
         {
             openFileDialog.Title = openFileTitle;
             if (openFileDialog.ShowDialog(this) == DialogResult.OK)
@@ -899,29 +899,29 @@ namespace GIFmicro
             animator.Context = context;
             animator.StartX = toolPanel.Width;
 
-            controlsPanel.Bounds = new Rectangle(-toolPanel.Width, 0, toolPanel.Width, toolPanel.Height);
-            controlsPanel.Visible = true;
-            controlsPanel.BringToFront();
+            imagePanel.Bounds = new Rectangle(-toolPanel.Width, 0, toolPanel.Width, toolPanel.Height);
+            imagePanel.Visible = true;
+            imagePanel.BringToFront();
             Task.Run(new Action(animator.RunShift));
         }
 
         /// <summary>
         /// Slides the preview panel out to the left, which hides it at the end.
         /// </summary>
-        private void B_left_Click(object sender, EventArgs e)
+        private void backButton_Click(object sender, EventArgs e)
         {
             CallbackContext context = new CallbackContext();
             context.Owner = this;
             PanelSlideAnimator animator = new PanelSlideAnimator();
             animator.Context = context;
-            animator.TargetX = controlsPanel.Width;
+            animator.TargetX = imagePanel.Width;
             Task.Run(new Action(animator.RunSlide));
         }
 
         /// <summary>
         /// Zoom up: the image at its full size.
         /// </summary>
-        private void rotateButton_Click(object sender, EventArgs e)
+        private void zoomUpButton_Click(object sender, EventArgs e)
         {
             imageViewer.SizeMode = PictureBoxSizeMode.CenterImage;
         }
@@ -929,7 +929,7 @@ namespace GIFmicro
         /// <summary>
         /// Zoom down: back to the viewer's default fit.
         /// </summary>
-        private void zoomButton_Click(object sender, EventArgs e)
+        private void zoomDownButton_Click(object sender, EventArgs e)
         {
             imageViewer.SizeMode = imageViewer.DefaultSizeMode;
         }
@@ -940,9 +940,9 @@ namespace GIFmicro
         /// </summary>
         private void GIFmicroForm_Resize(object sender, EventArgs e)
         {
-            if (!controlsPanel.Visible)
+            if (!imagePanel.Visible)
             {
-                controlsPanel.Size = toolPanel.Size;
+                imagePanel.Size = toolPanel.Size;
             }
         }
         #endregion

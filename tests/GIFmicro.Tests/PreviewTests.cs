@@ -18,7 +18,7 @@ namespace GIFmicro.Tests
             {
                 app.Drop(a, b);
                 app.WaitUntil(() => app.Get<DataGridView>("framesGrid").RowCount == 2);
-                Control panel = app.Get<Control>("controlsPanel");
+                Control panel = app.Get<Control>("imagePanel");
                 PictureBox viewer = app.Get<PictureBox>("imageViewer");
 
                 app.Handle("logdgv_CellContentDoubleClick", null, new DataGridViewCellEventArgs(2, -1));
@@ -31,12 +31,12 @@ namespace GIFmicro.Tests
                 Assert.Equal("a.gif", app.Run(() => app.Get<Control>("hintLabel").Text));
                 Assert.Equal(app.Run(() => panel.Parent.ClientSize), app.Run(() => panel.Size));
 
-                app.Handle("rotateButton_Click", null, EventArgs.Empty);
+                app.Handle("zoomUpButton_Click", null, EventArgs.Empty);
                 Assert.Equal(PictureBoxSizeMode.CenterImage, app.Run(() => viewer.SizeMode));
-                app.Handle("zoomButton_Click", null, EventArgs.Empty);
+                app.Handle("zoomDownButton_Click", null, EventArgs.Empty);
                 Assert.Equal(PictureBoxSizeMode.Zoom, app.Run(() => viewer.SizeMode));
 
-                app.Handle("B_left_Click", null, EventArgs.Empty);
+                app.Handle("backButton_Click", null, EventArgs.Empty);
                 app.WaitUntil(() => !panel.Visible);
                 app.Run(() => app.Form.Size = new Size(420, 640));
                 Assert.Equal(app.Run(() => panel.Parent.ClientSize), app.Run(() => panel.Size));
