@@ -363,8 +363,8 @@ namespace GIFmicro {
             this.bottomPanel.Controls.Add(this.backButton);
             resources.ApplyResources(this.bottomPanel, "countpanel");
             this.bottomPanel.Name = "countpanel";
-            this.bottomPanel.Click += new System.EventHandler(this.glabel4_Click);
-            this.bottomPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.B_delete_MouseMove);
+            this.bottomPanel.Click += new System.EventHandler(this.bottomPanel_Click);
+            this.bottomPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.bottomPanel_MouseMove);
             // 
             // zoomDownButton
             // 
@@ -469,8 +469,8 @@ namespace GIFmicro {
             resources.ApplyResources(this.dropPanel, "dropPanel");
             this.dropPanel.Name = "dropPanel";
             this.dropPanel.StateCommon.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(59)))), ((int)(((byte)(59)))), ((int)(((byte)(73)))));
-            this.dropPanel.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnPreviewFilesDropped);
-            this.dropPanel.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnPreviewDragEnter);
+            this.dropPanel.DragDrop += new System.Windows.Forms.DragEventHandler(this.dropPanel_DragDrop);
+            this.dropPanel.DragEnter += new System.Windows.Forms.DragEventHandler(this.dropPanel_DragEnter);
             // 
             // emptyLabel
             // 
@@ -480,8 +480,8 @@ namespace GIFmicro {
             this.emptyLabel.StateCommon.ShortText.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
             this.emptyLabel.StateCommon.ShortText.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.emptyLabel.Values.Text = resources.GetString("emptyLabel.Values.Text");
-            this.emptyLabel.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnPreviewFilesDropped);
-            this.emptyLabel.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnPreviewDragEnter);
+            this.emptyLabel.DragDrop += new System.Windows.Forms.DragEventHandler(this.dropPanel_DragDrop);
+            this.emptyLabel.DragEnter += new System.Windows.Forms.DragEventHandler(this.dropPanel_DragEnter);
             // 
             // framesGrid
             // 
@@ -533,8 +533,8 @@ namespace GIFmicro {
             this.framesGrid.StateCommon.HeaderColumn.Back.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(85)))), ((int)(((byte)(85)))), ((int)(((byte)(33)))));
             this.framesGrid.StateCommon.HeaderColumn.Content.Color1 = System.Drawing.Color.White;
             this.framesGrid.StateCommon.HeaderColumn.Content.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.framesGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.logdgv_CellContentDoubleClick);
-            this.framesGrid.Click += new System.EventHandler(this.logdgv_Click_1);
+            this.framesGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.framesGrid_CellDoubleClick);
+            this.framesGrid.Click += new System.EventHandler(this.framesGrid_Click);
             this.framesGrid.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnFilesDropped);
             this.framesGrid.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnFileDragEnter);
             // 
@@ -694,7 +694,7 @@ namespace GIFmicro {
             resources.ApplyResources(this.gridPanel, "gridPanel");
             this.gridPanel.Name = "gridPanel";
             this.gridPanel.Click += new System.EventHandler(this.gridPanel_Click);
-            this.gridPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnDragWindowMouseDown);
+            this.gridPanel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnDragWindowMouseMove);
             // 
             // resetButton
             // 
@@ -768,7 +768,7 @@ namespace GIFmicro {
             this.toggleButton.MouseOverStateImage2ND = global::GIFmicro.Properties.Resources.left_over;
             this.toggleButton.Name = "toggleButton";
             this.toolTip.SetToolTip(this.toggleButton, resources.GetString("toggleButton.ToolTip"));
-            this.toggleButton.Click += new System.EventHandler(this.RefreshGridState);
+            this.toggleButton.Click += new System.EventHandler(this.OnToggleClicked);
             // 
             // progressPie
             // 

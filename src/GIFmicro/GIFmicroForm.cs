@@ -434,7 +434,7 @@ namespace GIFmicro
         /// The toggle button doubles as start and cancel. ToggleSecondaryImage means a run is under
         /// way. An empty grid does nothing.
         /// </summary>
-        private void RefreshGridState(object sender, EventArgs e)
+        private void OnToggleClicked(object sender, EventArgs e)
         {
             if (framesGrid.RowCount > 0)
             {
@@ -526,7 +526,7 @@ namespace GIFmicro
         /// <summary>
         /// Left button only, so a right click still reaches the context menus.
         /// </summary>
-        private void OnDragWindowMouseDown(object sender, MouseEventArgs e)
+        private void OnDragWindowMouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -539,9 +539,9 @@ namespace GIFmicro
         }
 
         /// <summary>
-        /// The preview area and the grid area feed the same DragDropProcess.
+        /// The drop panel and the grid feed the same DragDropProcess.
         /// </summary>
-        private void OnPreviewFilesDropped(object sender, DragEventArgs e)
+        private void dropPanel_DragDrop(object sender, DragEventArgs e)
         {
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
@@ -550,7 +550,7 @@ namespace GIFmicro
             }
         }
 
-        private void OnPreviewDragEnter(object sender, DragEventArgs e)
+        private void dropPanel_DragEnter(object sender, DragEventArgs e)
         {
             // Same as OnFileDragEnter; the format check happens on drop.
             e.Effect = DragDropEffects.Move;
@@ -880,7 +880,7 @@ namespace GIFmicro
         /// The preview panel slides in over the list on a worker thread, since the animator sleeps
         /// between its steps; then the loader shows the file. The header row opens nothing.
         /// </summary>
-        private void logdgv_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void framesGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0)
             {
@@ -985,7 +985,7 @@ namespace GIFmicro
         }
 
         // A click on the list, the toolbar or the preview's bar hides an open settings menu.
-        private void logdgv_Click_1(object sender, EventArgs e)
+        private void framesGrid_Click(object sender, EventArgs e)
         {
             if (slideMenu.IsMenuShown) slideMenu.HideMenu2();
         }
@@ -995,19 +995,19 @@ namespace GIFmicro
             if (slideMenu.IsMenuShown) slideMenu.HideMenu2();
         }
 
-        private void glabel4_Click(object sender, EventArgs e)
+        private void bottomPanel_Click(object sender, EventArgs e)
         {
             if (slideMenu.IsMenuShown) slideMenu.HideMenu2();
         }
 
         private void fileLabel_MouseMove(object sender, MouseEventArgs e)
         {
-            OnDragWindowMouseDown(sender, e);
+            OnDragWindowMouseMove(sender, e);
         }
 
-        private void B_delete_MouseMove(object sender, MouseEventArgs e)
+        private void bottomPanel_MouseMove(object sender, MouseEventArgs e)
         {
-            OnDragWindowMouseDown(sender, e);
+            OnDragWindowMouseMove(sender, e);
         }
         #endregion
 

@@ -26,7 +26,7 @@ namespace GIFmicro.Tests
             {
                 Config.Instance.SaveTo = Config.SaveToType.SameLocation;
                 prepare(app);
-                app.Handle("RefreshGridState", null, EventArgs.Empty);
+                app.Handle("OnToggleClicked", null, EventArgs.Empty);
             });
             app.WaitUntil(() => !app.Get<VXNImageButton>("toggleButton").ToggleSecondaryImage);
             return app;
@@ -127,7 +127,7 @@ namespace GIFmicro.Tests
             {
                 Config.Instance.Rename = true;
                 Config.Instance.RenameText = "_min";
-                running.Handle("RefreshGridState", null, EventArgs.Empty);
+                running.Handle("OnToggleClicked", null, EventArgs.Empty);
             }, files))
             {
                 // Started and cancelled in one UI call: at most the files that the workers took

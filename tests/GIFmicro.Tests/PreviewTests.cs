@@ -21,10 +21,10 @@ namespace GIFmicro.Tests
                 Control panel = app.Get<Control>("imagePanel");
                 PictureBox viewer = app.Get<PictureBox>("imageViewer");
 
-                app.Handle("logdgv_CellContentDoubleClick", null, new DataGridViewCellEventArgs(2, -1));
+                app.Handle("framesGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(2, -1));
                 Assert.False(app.Run(() => panel.Visible));
 
-                app.Handle("logdgv_CellContentDoubleClick", null, new DataGridViewCellEventArgs(2, 0));
+                app.Handle("framesGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(2, 0));
                 app.WaitUntil(() => viewer.Image != null);
                 Assert.True(app.Run(() => panel.Visible && panel.Parent.Controls.GetChildIndex(panel) == 0));
                 Assert.Equal(new Size(30, 20), app.Run(() => viewer.Image.Size));
@@ -43,7 +43,7 @@ namespace GIFmicro.Tests
 
                 // The next file's preview disposes the image before it.
                 Image first = app.Run(() => viewer.Image);
-                app.Handle("logdgv_CellContentDoubleClick", null, new DataGridViewCellEventArgs(2, 1));
+                app.Handle("framesGrid_CellDoubleClick", null, new DataGridViewCellEventArgs(2, 1));
                 app.WaitUntil(() => viewer.Image != first);
                 Assert.Equal(new Size(10, 40), app.Run(() => viewer.Image.Size));
                 Assert.Throws<ArgumentException>(() => first.Width);
