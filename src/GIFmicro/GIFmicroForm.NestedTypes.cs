@@ -23,13 +23,13 @@ namespace GIFmicro
                     GIFmicroForm form = Owner.Form;
                     KryptonDataGridView grid = form.framesGrid;
                     // Layout is suspended while rows are added in bulk, then the grid is sorted
-                    // once by the column at index sidePadding.
+                    // once by the column at sortColumnIndex.
                     grid.SuspendLayout();
                     foreach (object[] row in Rows)
                     {
                         form.framesTable.Rows.Add(row);
                     }
-                    form.framesGrid.Sort(form.framesGrid.Columns[form.sidePadding], ListSortDirection.Ascending);
+                    form.framesGrid.Sort(form.framesGrid.Columns[form.sortColumnIndex], ListSortDirection.Ascending);
                     form.framesGrid.ResumeLayout();
 
                     if (form.framesGrid.Rows.Count > 0)
@@ -101,7 +101,7 @@ namespace GIFmicro
                     Thread.Sleep(ResourceTable.GetInt(5));
                     state.Position = VXNEasingController.EasingOutController(state.Position, TargetX, ResourceTable.GetInt(3));
                 }
-                VXNAsync.Invoker(Context.Owner, new Action(ShowPanel));
+                VXNAsync.Invoker(Context.Owner, new Action(HidePanel));
                 // The callback runs on this thread, after the hide has been handed to the invoker.
                 if (Context.Callback != null)
                 {
@@ -109,7 +109,7 @@ namespace GIFmicro
                 }
             }
 
-            private void ShowPanel()
+            private void HidePanel()
             {
                 Context.Owner.imagePanel.Visible = false;
             }

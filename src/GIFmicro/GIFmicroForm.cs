@@ -75,7 +75,7 @@ namespace GIFmicro
         private int frameSpacing = ResourceTable.GetInt(3);
         private int sidePaddingLeft;
         private int thumbnailColumnIndex = ResourceTable.GetInt(5);
-        private int sidePadding = ResourceTable.GetInt(4);
+        private int sortColumnIndex = ResourceTable.GetInt(4);
         private int thumbnailWidth = ResourceTable.GetInt(9);
         private int gridRowSpacing = ResourceTable.GetInt(3);
         private int menuDockStyle = ResourceTable.GetInt(7);
