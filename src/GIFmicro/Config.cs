@@ -251,16 +251,11 @@ namespace GIFmicro
             //色数
             ColorMaps = ResourceTable.GetInt(10);
 
-            System.Diagnostics.Stopwatch sw_load = new System.Diagnostics.Stopwatch();
-            sw_load.Start();
-
             VXNFramework.Sys.VXNOSUtil.SYSTEM_INFO info = new VXNFramework.Sys.VXNOSUtil.SYSTEM_INFO();
             VXNFramework.Sys.VXNOSUtil.GetSystemInfo(ref info);
             // The processor count is unsigned and is cast to int here for comparison with the
             // table threshold.
             int cpuCount = (int)info.dwNumberOfProcessors;
-
-            sw_load.Stop();
 
             // Machines with at least the processor count from index 11 get the thumbnail default
             // from index 5. Others get it from index 2.

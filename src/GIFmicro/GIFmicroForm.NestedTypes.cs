@@ -21,10 +21,9 @@ namespace GIFmicro
                 public void PopulateGrid()
                 {
                     GIFmicroForm form = Owner.Form;
-                    KryptonDataGridView grid = form.framesGrid;
                     // Layout is suspended while rows are added in bulk, then the grid is sorted
                     // once by the column at sortColumnIndex.
-                    grid.SuspendLayout();
+                    form.framesGrid.SuspendLayout();
                     foreach (object[] row in Rows)
                     {
                         form.framesTable.Rows.Add(row);

@@ -256,7 +256,7 @@ namespace GIFmicro
 
             slideMenu.SetMainPanel(menuContentPanel);
             // The stored value must be a valid DockStyle member.
-            slideMenu.Dock = (DockStyle)ResourceTable.GetInt(7);
+            slideMenu.Dock = (DockStyle)menuDockStyle;
 
             // The pie's initial visibility uses the same setting as the controls above.
             progressPie.InitialVisibled = ResourceTable.GetInt(2) != 0;
@@ -331,9 +331,8 @@ namespace GIFmicro
             Color darkColor = ControlPaint.Dark(color);
             Color lightColor = VXNColorUtil.Lighten(color, ResourceTable.GetDouble(5));
             Color selectionForeColor = Color.White;
-            // Same components as primaryColor. Active borders and grid selection use this fixed
-            // colour, not the argument.
-            Color borderColor = Color.FromArgb(ResourceTable.GetInt(13), ResourceTable.GetInt(15), ResourceTable.GetInt(0));
+            // Active borders and grid selection use the fixed primaryColor, not the argument.
+            Color borderColor = primaryColor;
 
             palette.FormStyles.FormCommon.StateActive.Border.Color1 = borderColor;
             palette.FormStyles.FormCommon.StateActive.Border.Color2 = borderColor;
@@ -368,7 +367,7 @@ namespace GIFmicro
         }
         #endregion
 
-        #region private examples
+        #region private methods
         /// <summary>
         /// LoadConfig must run before anything that reads Config.Instance: bounds, opacity and the
         /// thumbnail column.
@@ -406,7 +405,7 @@ namespace GIFmicro
             {
                 // Fallback is 368 x 622, centred. On a 1920 x 1080 screen that gives Location
                 // (776, 229). Size is set first because the centring reads it.
-                Size = new Size(0x170, 622);
+                Size = new Size(368, 622);
                 Location = new Point((workingArea.Width / 2) - (Size.Width / 2) , (workingArea.Height / 2) - (Size.Height / 2));
             }
         }

@@ -37,10 +37,8 @@ internal sealed class IntList
             this.items = grown;
         }
         this.items[this.count] = value;
-        int index;
         // Returns the slot just filled, which is the count before this add.
-        this.count = (index = this.count) + 1;
-        return index;
+        return this.count++;
     }
 
     public int[] ToArray()
