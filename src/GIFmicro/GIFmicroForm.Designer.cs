@@ -43,14 +43,14 @@ namespace GIFmicro {
             this.emptyLabel = new ComponentFactory.Krypton.Toolkit.KryptonLabel();
             this.framesGrid = new ComponentFactory.Krypton.Toolkit.KryptonDataGridView();
             this.checkColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.statusImageColumn = new System.Windows.Forms.DataGridViewImageColumn();
+            this.thumbnailImageColumn = new System.Windows.Forms.DataGridViewImageColumn();
             this.nameTextColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pathTextColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.sizeTextColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.widthTextColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.heightTextColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.frameTextColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.delayTextColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.newSizeTextColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.savedTextColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dimensionsTextColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.resultTextColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.framesDataSet = new System.Data.DataSet();
             this.framesTable = new System.Data.DataTable();
             this.orderColumn = new System.Data.DataColumn();
@@ -498,14 +498,14 @@ namespace GIFmicro {
             resources.ApplyResources(this.framesGrid, "dataGridView");
             this.framesGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.checkColumn,
-            this.statusImageColumn,
+            this.thumbnailImageColumn,
             this.nameTextColumn,
             this.pathTextColumn,
             this.sizeTextColumn,
-            this.widthTextColumn,
-            this.heightTextColumn,
-            this.frameTextColumn,
-            this.delayTextColumn});
+            this.newSizeTextColumn,
+            this.savedTextColumn,
+            this.dimensionsTextColumn,
+            this.resultTextColumn});
             this.framesGrid.DataMember = "dataTable1";
             this.framesGrid.DataSource = this.framesDataSet;
             this.framesGrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnKeystroke;
@@ -546,15 +546,15 @@ namespace GIFmicro {
             this.checkColumn.Name = "bindselect";
             this.checkColumn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             // 
-            // statusImageColumn
+            // thumbnailImageColumn
             // 
-            this.statusImageColumn.DataPropertyName = "binds";
-            resources.ApplyResources(this.statusImageColumn, "THUMBNAIL");
-            this.statusImageColumn.Image = global::GIFmicro.Properties.Resources._null;
-            this.statusImageColumn.Name = "THUMBNAIL";
-            this.statusImageColumn.ReadOnly = true;
-            this.statusImageColumn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-            this.statusImageColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.thumbnailImageColumn.DataPropertyName = "binds";
+            resources.ApplyResources(this.thumbnailImageColumn, "THUMBNAIL");
+            this.thumbnailImageColumn.Image = global::GIFmicro.Properties.Resources._null;
+            this.thumbnailImageColumn.Name = "THUMBNAIL";
+            this.thumbnailImageColumn.ReadOnly = true;
+            this.thumbnailImageColumn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.thumbnailImageColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             // 
             // nameTextColumn
             // 
@@ -581,42 +581,42 @@ namespace GIFmicro {
             this.sizeTextColumn.Name = "SIZE";
             this.sizeTextColumn.ReadOnly = true;
             // 
-            // widthTextColumn
+            // newSizeTextColumn
             // 
-            this.widthTextColumn.DataPropertyName = "bindint";
+            this.newSizeTextColumn.DataPropertyName = "bindint";
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle4.Format = "N0";
             dataGridViewCellStyle4.NullValue = null;
-            this.widthTextColumn.DefaultCellStyle = dataGridViewCellStyle4;
-            resources.ApplyResources(this.widthTextColumn, "DITHERING");
-            this.widthTextColumn.Name = "DITHERING";
-            this.widthTextColumn.ReadOnly = true;
+            this.newSizeTextColumn.DefaultCellStyle = dataGridViewCellStyle4;
+            resources.ApplyResources(this.newSizeTextColumn, "DITHERING");
+            this.newSizeTextColumn.Name = "DITHERING";
+            this.newSizeTextColumn.ReadOnly = true;
             // 
-            // heightTextColumn
+            // savedTextColumn
             // 
-            this.heightTextColumn.DataPropertyName = "bindw";
+            this.savedTextColumn.DataPropertyName = "bindw";
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle5.Format = "N0";
             dataGridViewCellStyle5.NullValue = null;
-            this.heightTextColumn.DefaultCellStyle = dataGridViewCellStyle5;
-            resources.ApplyResources(this.heightTextColumn, "INTERFRAMEDELAY");
-            this.heightTextColumn.Name = "INTERFRAMEDELAY";
-            this.heightTextColumn.ReadOnly = true;
+            this.savedTextColumn.DefaultCellStyle = dataGridViewCellStyle5;
+            resources.ApplyResources(this.savedTextColumn, "INTERFRAMEDELAY");
+            this.savedTextColumn.Name = "INTERFRAMEDELAY";
+            this.savedTextColumn.ReadOnly = true;
             // 
-            // frameTextColumn
+            // dimensionsTextColumn
             // 
-            this.frameTextColumn.DataPropertyName = "bindwidth";
-            resources.ApplyResources(this.frameTextColumn, "BMP");
-            this.frameTextColumn.Name = "BMP";
-            this.frameTextColumn.ReadOnly = true;
+            this.dimensionsTextColumn.DataPropertyName = "bindwidth";
+            resources.ApplyResources(this.dimensionsTextColumn, "BMP");
+            this.dimensionsTextColumn.Name = "BMP";
+            this.dimensionsTextColumn.ReadOnly = true;
             // 
-            // delayTextColumn
+            // resultTextColumn
             // 
-            this.delayTextColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.delayTextColumn.DataPropertyName = "bindheight";
-            resources.ApplyResources(this.delayTextColumn, "WIDTH");
-            this.delayTextColumn.Name = "WIDTH";
-            this.delayTextColumn.ReadOnly = true;
+            this.resultTextColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.resultTextColumn.DataPropertyName = "bindheight";
+            resources.ApplyResources(this.resultTextColumn, "WIDTH");
+            this.resultTextColumn.Name = "WIDTH";
+            this.resultTextColumn.ReadOnly = true;
             // 
             // framesDataSet
             // 

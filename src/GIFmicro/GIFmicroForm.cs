@@ -205,14 +205,14 @@ namespace GIFmicro
         private DataGridViewImageColumn actionColumn;
         private OpenFileDialog openFileDialog;
         private DataGridViewCheckBoxColumn checkColumn;
-        private DataGridViewImageColumn statusImageColumn;
+        private DataGridViewImageColumn thumbnailImageColumn;
         private DataGridViewTextBoxColumn nameTextColumn;
         private DataGridViewTextBoxColumn pathTextColumn;
         private DataGridViewTextBoxColumn sizeTextColumn;
-        private DataGridViewTextBoxColumn widthTextColumn;
-        private DataGridViewTextBoxColumn heightTextColumn;
-        private DataGridViewTextBoxColumn frameTextColumn;
-        private DataGridViewTextBoxColumn delayTextColumn;
+        private DataGridViewTextBoxColumn newSizeTextColumn;
+        private DataGridViewTextBoxColumn savedTextColumn;
+        private DataGridViewTextBoxColumn dimensionsTextColumn;
+        private DataGridViewTextBoxColumn resultTextColumn;
 
         #endregion
 
