@@ -13,10 +13,10 @@ namespace GIFmicro {
             var dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             var dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
-            this.sizeStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
+            this.messageStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.countStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.timeStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
-            this.frameStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
+            this.totalSizeStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.versionStatusLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.palette = new ComponentFactory.Krypton.Toolkit.KryptonPalette(this.components);
             this.kryptonManager = new ComponentFactory.Krypton.Toolkit.KryptonManager(this.components);
@@ -102,24 +102,24 @@ namespace GIFmicro {
             resources.ApplyResources(this.statusStrip, "status");
             this.statusStrip.GripMargin = new System.Windows.Forms.Padding(0);
             this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.sizeStatusLabel,
+            this.messageStatusLabel,
             this.countStatusLabel,
             this.timeStatusLabel,
-            this.frameStatusLabel,
+            this.totalSizeStatusLabel,
             this.versionStatusLabel});
             this.statusStrip.Name = "status";
             this.statusStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.ManagerRenderMode;
             this.statusStrip.SizingGrip = false;
             // 
-            // sizeStatusLabel
+            // messageStatusLabel
             // 
-            this.sizeStatusLabel.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            resources.ApplyResources(this.sizeStatusLabel, "statustime");
-            this.sizeStatusLabel.ForeColor = System.Drawing.Color.Black;
-            this.sizeStatusLabel.Margin = new System.Windows.Forms.Padding(0, 5, 0, 55);
-            this.sizeStatusLabel.MergeIndex = 0;
-            this.sizeStatusLabel.Name = "statustime";
-            this.sizeStatusLabel.Spring = true;
+            this.messageStatusLabel.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            resources.ApplyResources(this.messageStatusLabel, "statustime");
+            this.messageStatusLabel.ForeColor = System.Drawing.Color.Black;
+            this.messageStatusLabel.Margin = new System.Windows.Forms.Padding(0, 5, 0, 55);
+            this.messageStatusLabel.MergeIndex = 0;
+            this.messageStatusLabel.Name = "statustime";
+            this.messageStatusLabel.Spring = true;
             // 
             // countStatusLabel
             // 
@@ -135,11 +135,11 @@ namespace GIFmicro {
             this.timeStatusLabel.Name = "statusbpp";
             resources.ApplyResources(this.timeStatusLabel, "statusbpp");
             // 
-            // frameStatusLabel
+            // totalSizeStatusLabel
             // 
-            resources.ApplyResources(this.frameStatusLabel, "statussize");
-            this.frameStatusLabel.Margin = new System.Windows.Forms.Padding(0, 6, 0, 0);
-            this.frameStatusLabel.Name = "statussize";
+            resources.ApplyResources(this.totalSizeStatusLabel, "statussize");
+            this.totalSizeStatusLabel.Margin = new System.Windows.Forms.Padding(0, 6, 0, 0);
+            this.totalSizeStatusLabel.Name = "statussize";
             // 
             // versionStatusLabel
             // 

@@ -203,7 +203,7 @@ namespace GIFmicro
                 Owner.imageViewer.Image = Image.FromFile(FilePath);
                 Size size = VXNImageLoader.GetImageSizeReadFromFile(FilePath);
                 // Width and height are passed as format arguments 0 and 1.
-                Owner.sizeStatusLabel.Text = string.Format(ResourceBootstrap.GetCachedString(40408), size.Width, size.Height);
+                Owner.messageStatusLabel.Text = string.Format(ResourceBootstrap.GetCachedString(40408), size.Width, size.Height);
                 Owner.hintLabel.Text = Path.GetFileName(FilePath);
             }
         }

@@ -147,8 +147,8 @@ namespace GIFmicro
 
         private IContainer components;
         private StatusStrip statusStrip;
-        private ToolStripStatusLabel sizeStatusLabel;
-        private ToolStripStatusLabel frameStatusLabel;
+        private ToolStripStatusLabel messageStatusLabel;
+        private ToolStripStatusLabel totalSizeStatusLabel;
         private ToolStripStatusLabel timeStatusLabel;
         private ToolStripStatusLabel countStatusLabel;
         private KryptonManager kryptonManager;
@@ -274,9 +274,9 @@ namespace GIFmicro
                 double scale = (dpi + ResourceTable.GetInt(3)) / ResourceTable.GetDouble(0);
                 slideMenu.ItemHeight = (int)(slideMenu.ItemHeight * scale);
 
-                Font statusFont = sizeStatusLabel.Font;
+                Font statusFont = messageStatusLabel.Font;
                 Font scaledStatusFont = new Font(statusFont.Name, (float)(statusFont.Size * (ResourceTable.GetDouble(1) / scale)));
-                sizeStatusLabel.Font = scaledStatusFont;
+                messageStatusLabel.Font = scaledStatusFont;
 
                 Font labelFont = fileLabel.StateCommon.ShortText.Font;
                 Font scaledLabelFont = new Font(labelFont.Name, (float)(labelFont.Size * (ResourceTable.GetDouble(1) / scale)));
@@ -660,13 +660,13 @@ namespace GIFmicro
                     totalSize += (long)row["binddither"];
                 }
                 countStatusLabel.Text = framesTable.Rows.Count.ToString("N0");
-                frameStatusLabel.Text = totalSize.ToString("N0");
+                totalSizeStatusLabel.Text = totalSize.ToString("N0");
             });
         }
 
         private void SetStatusText(string text)
         {
-            VXNAsync.Invoker(this, () => sizeStatusLabel.Text = text);
+            VXNAsync.Invoker(this, () => messageStatusLabel.Text = text);
         }
 
         private void SetDropHintText(string text)

@@ -38,7 +38,7 @@ namespace GIFmicro.Tests
                 Assert.Equal(folder, app.Run(() => first["bindh"]));
                 Assert.True(app.Run(() => app.Get<VXNImageButton>("toggleButton").EnabledButton));
                 long total = new FileInfo(a).Length + new FileInfo(b).Length + new FileInfo(c).Length;
-                app.WaitUntil(() => app.Get<ToolStripStatusLabel>("frameStatusLabel").Text == total.ToString("N0"));
+                app.WaitUntil(() => app.Get<ToolStripStatusLabel>("totalSizeStatusLabel").Text == total.ToString("N0"));
                 Assert.Equal("3", app.Run(() => app.Get<ToolStripStatusLabel>("countStatusLabel").Text));
 
                 app.Handle("OnClearClicked", null, EventArgs.Empty);
